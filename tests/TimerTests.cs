@@ -18,7 +18,7 @@ namespace Timer.Tests {
         }
 
         static string Text(TimerForm form, string name) {
-            object item = typeof(TimerForm).GetField(name, Private).GetValue(form);
+            object item = Field<object>(form, name);
             return item is ToolStripItem ? ((ToolStripItem)item).Text : ((Control)item).Text;
         }
 
