@@ -47,6 +47,7 @@ namespace Timer {
         private void ButtonStopWatch_Click(object sender, EventArgs e) {
             if (ButtonStopWatch.Text == "スタート") {
                 // スタート
+                stopWatchTime = 0;
                 LabelStopWatch.Text = "00:00:00";
                 TimerStopWatch.Start();
                 ButtonStopWatch.Text = "ストップ";

@@ -155,6 +155,10 @@ namespace Timer.Tests {
                 Assert.Equal("スタート", Text(form, "ButtonStopWatch"));
                 Assert.True(Field<Button>(form, "ButtonClear").Enabled);
                 Assert.False(Field<WinFormsTimer>(form, "TimerStopWatch").Enabled);
+
+                Click(form, "ButtonStopWatch");
+                Tick(form, "TimerStopWatch");
+                Assert.Equal("00:00:01", Text(form, "LabelStopWatch"));
             }
         }
 
