@@ -1,5 +1,4 @@
 using System;
-using Timer;
 using System.Windows.Forms;
 
 namespace Timer {
