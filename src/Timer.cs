@@ -142,8 +142,7 @@ namespace Timer {
             int h = stopWatchTime / 3600;
             int m = (stopWatchTime % 3600) / 60;
             int s = stopWatchTime % 60;
-            string timerString = string.Format("{0:00}", h) + ":" + string.Format("{0:00}", m) + ":" + string.Format("{0:00}", s);
-            LabelStopWatch.Text = timerString;
+            LabelStopWatch.Text = string.Format("{0:00}", h) + ":" + string.Format("{0:00}", m) + ":" + string.Format("{0:00}", s);
         }
 
     }
