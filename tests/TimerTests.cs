@@ -94,7 +94,9 @@ namespace Timer.Tests {
                 Assert.True(Field<Button>(form, "ButtonStart").Enabled);
                 Assert.Equal("ストップ", Text(form, "ButtonStart"));
                 Assert.True(Field<NumericUpDown>(form, "NumericUpDownTime").Enabled);
-                Field<SoundPlayer>(form, "player").Load();
+                // A second player at the same location: Load on the playing one races its own
+                // background load under Mono.
+                new SoundPlayer(Field<SoundPlayer>(form, "player").SoundLocation).Load();
 
                 Click(form, "ButtonStart");
                 Assert.Equal("スタート", Text(form, "ButtonStart"));
